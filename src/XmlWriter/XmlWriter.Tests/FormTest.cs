@@ -50,6 +50,21 @@ namespace XmlWriter.Tests {
 			Application.DoEvents();
 		}
 
+		// the basic fields and a level 1 with ID, Skill Points and Req. Level
+		protected void FillSkill() {
+			Get<TextBox>("txtIdName").Text = "fig";
+			Get<TextBox>("txtIdNr").Text = "01";
+			Get<TextBox>("txtImage").Text = "Icons\\\\fighter\\\\pass\\\\fig01.gif";
+			Get<TextBox>("txtName").Text = "Slash";
+			FillLevel(1);
+		}
+
+		protected void FillLevel(int level) {
+			Get<TextBox>("txtIdLvl" + level).Text = "fig01-" + level;
+			Get<TextBox>("txtPointsLvl" + level).Text = "" + level;
+			Get<TextBox>("txtReqLevelLvl" + level).Text = "" + level;
+		}
+
 		// PerformClick on a menu item does not raise the strip's ItemClicked under Mono
 		protected void ClickMenu(string item) {
 			ContextMenuStrip strip = Get<ContextMenuStrip>("contextMenuStrip");

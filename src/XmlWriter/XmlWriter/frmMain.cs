@@ -1613,21 +1613,21 @@ namespace XmlWriter {
 				XmlOutput.Items.Add("            <REQLEVEL>" + txtReqLevelLvl1.Text + "</REQLEVEL>");
 				if(txtDescriptionLvl1.Text != "")
 					XmlOutput.Items.Add("            <DESCRIPTION>" + txtDescriptionLvl1.Text + "</DESCRIPTION>");
-				if(txtDescriptionLvl1.Text != "")
+				if(txtMpLvl1.Text != "")
 					XmlOutput.Items.Add("            <MP>" + txtMpLvl1.Text + "</MP>");
-				if(txtDescriptionLvl1.Text != "")
+				if(txtSpLvl1.Text != "")
 					XmlOutput.Items.Add("            <SP>" + txtSpLvl1.Text + "</SP>");
-				if(txtDescriptionLvl1.Text != "")
+				if(txtRangeLvl1.Text != "")
 					XmlOutput.Items.Add("            <RANGE>" + txtRangeLvl1.Text + "</RANGE>");
-				if(txtDescriptionLvl1.Text != "")
+				if(txtTimeLvl1.Text != "")
 					XmlOutput.Items.Add("            <TIME>" + txtTimeLvl1.Text + "</TIME>");
-				if(txtDescriptionLvl1.Text != "")
+				if(txtCastTimeLvl1.Text != "")
 					XmlOutput.Items.Add("            <CASTTIME>" + txtCastTimeLvl1.Text + "</CASTTIME>");
-				if(txtDescriptionLvl1.Text != "")
+				if(txtAoELvl1.Text != "")
 					XmlOutput.Items.Add("            <AOE>" + txtAoELvl1.Text + "</AOE>");
-				if(txtDescriptionLvl1.Text != "")
+				if(txtElementLvl1.Text != "")
 					XmlOutput.Items.Add("            <ELEMENT>" + txtElementLvl1.Text + "</ELEMENT>");
-				if(txtDescriptionLvl1.Text != "")
+				if(txtStatusLvl1.Text != "")
 					XmlOutput.Items.Add("            <STATUS>" + txtStatusLvl1.Text + "</STATUS>");
 				XmlOutput.Items.Add("         </LEVEL>");
 			}
@@ -1645,21 +1645,21 @@ namespace XmlWriter {
 				XmlOutput.Items.Add("            <REQLEVEL>" + txtReqLevelLvl2.Text + "</REQLEVEL>");
 				if(txtDescriptionLvl2.Text != "")
 					XmlOutput.Items.Add("            <DESCRIPTION>" + txtDescriptionLvl2.Text + "</DESCRIPTION>");
-				if(txtDescriptionLvl2.Text != "")
+				if(txtMpLvl2.Text != "")
 					XmlOutput.Items.Add("            <MP>" + txtMpLvl2.Text + "</MP>");
-				if(txtDescriptionLvl2.Text != "")
+				if(txtSpLvl2.Text != "")
 					XmlOutput.Items.Add("            <SP>" + txtSpLvl2.Text + "</SP>");
-				if(txtDescriptionLvl2.Text != "")
+				if(txtRangeLvl2.Text != "")
 					XmlOutput.Items.Add("            <RANGE>" + txtRangeLvl2.Text + "</RANGE>");
-				if(txtDescriptionLvl2.Text != "")
+				if(txtTimeLvl2.Text != "")
 					XmlOutput.Items.Add("            <TIME>" + txtTimeLvl2.Text + "</TIME>");
-				if(txtDescriptionLvl2.Text != "")
+				if(txtCastTimeLvl2.Text != "")
 					XmlOutput.Items.Add("            <CASTTIME>" + txtCastTimeLvl2.Text + "</CASTTIME>");
-				if(txtDescriptionLvl2.Text != "")
+				if(txtAoELvl2.Text != "")
 					XmlOutput.Items.Add("            <AOE>" + txtAoELvl2.Text + "</AOE>");
-				if(txtDescriptionLvl2.Text != "")
+				if(txtElementLvl2.Text != "")
 					XmlOutput.Items.Add("            <ELEMENT>" + txtElementLvl2.Text + "</ELEMENT>");
-				if(txtDescriptionLvl2.Text != "")
+				if(txtStatusLvl2.Text != "")
 					XmlOutput.Items.Add("            <STATUS>" + txtStatusLvl2.Text + "</STATUS>");
        	XmlOutput.Items.Add("         </LEVEL>");
 			}
@@ -1677,21 +1677,21 @@ namespace XmlWriter {
 				XmlOutput.Items.Add("            <REQLEVEL>" + txtReqLevelLvl3.Text + "</REQLEVEL>");
 				if(txtDescriptionLvl3.Text != "")
 					XmlOutput.Items.Add("            <DESCRIPTION>" + txtDescriptionLvl3.Text + "</DESCRIPTION>");
-				if(txtDescriptionLvl3.Text != "")
+				if(txtMpLvl3.Text != "")
 					XmlOutput.Items.Add("            <MP>" + txtMpLvl3.Text + "</MP>");
-				if(txtDescriptionLvl3.Text != "")
+				if(txtSpLvl3.Text != "")
 					XmlOutput.Items.Add("            <SP>" + txtSpLvl3.Text + "</SP>");
-				if(txtDescriptionLvl3.Text != "")
+				if(txtRangeLvl3.Text != "")
 					XmlOutput.Items.Add("            <RANGE>" + txtRangeLvl3.Text + "</RANGE>");
-				if(txtDescriptionLvl3.Text != "")
+				if(txtTimeLvl3.Text != "")
 					XmlOutput.Items.Add("            <TIME>" + txtTimeLvl3.Text + "</TIME>");
-				if(txtDescriptionLvl3.Text != "")
+				if(txtCastTimeLvl3.Text != "")
 					XmlOutput.Items.Add("            <CASTTIME>" + txtCastTimeLvl3.Text + "</CASTTIME>");
-				if(txtDescriptionLvl3.Text != "")
+				if(txtAoELvl3.Text != "")
 					XmlOutput.Items.Add("            <AOE>" + txtAoELvl3.Text + "</AOE>");
-				if(txtDescriptionLvl3.Text != "")
+				if(txtElementLvl3.Text != "")
 					XmlOutput.Items.Add("            <ELEMENT>" + txtElementLvl3.Text + "</ELEMENT>");
-				if(txtDescriptionLvl3.Text != "")
+				if(txtStatusLvl3.Text != "")
 					XmlOutput.Items.Add("            <STATUS>" + txtStatusLvl3.Text + "</STATUS>");
        	XmlOutput.Items.Add("         </LEVEL>");
 			}
