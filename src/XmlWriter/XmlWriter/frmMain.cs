@@ -1846,8 +1846,8 @@ namespace XmlWriter {
 					DialogResult result = MessageBox.Show(this, "Are you sure you want to delete these " + XmlOutput.SelectedItems.Count + " line(s)? This action cannot be undone.", "Delete Line(s)", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 					
 					if(result == DialogResult.Yes) {
-						while(XmlOutput.SelectedItems.Count > 0) {
-							XmlOutput.Items.Remove(XmlOutput.SelectedItem);
+						while(XmlOutput.SelectedIndices.Count > 0) {
+							XmlOutput.Items.RemoveAt(XmlOutput.SelectedIndices[XmlOutput.SelectedIndices.Count - 1]);
 						}
 					}
 					
