@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -74,6 +75,8 @@ namespace XmlWriter.Tests {
 
 		// Answers the next dialog with its button, after typing fileName into a file dialog; keeps the dialog's title in answered.
 		protected void Answer(string button, string fileName = null) {
+			if(timer != null)
+				timer.Dispose();
 			timer = new Timer();
 			timer.Interval = 100;
 			timer.Tick += delegate {
@@ -90,7 +93,7 @@ namespace XmlWriter.Tests {
 			timer.Start();
 		}
 
-		private static System.Collections.Generic.IEnumerable<Control> All(Control parent) {
+		private static IEnumerable<Control> All(Control parent) {
 			foreach(Control child in parent.Controls) {
 				yield return child;
 				foreach(Control grandChild in All(child))

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -28,6 +29,54 @@ namespace XmlWriter.Tests {
 				"            <ELEMENT>Fire</ELEMENT>",
 				"         </LEVEL>",
 				"      </SKILL>" }, Lines.Skip(Lines.Length - 7));
+		}
+
+		[Theory]
+		[InlineData("txtName", "", "Add Skill Error")]
+		[InlineData("txtIdLvl1", "", "Add Skill Error")]
+		[InlineData("txtPointsLvl1", "", "Skill Level 1 Error")]
+		[InlineData("txtIdLvl2", "fig01-2", "Skill Level 2 Error")]
+		[InlineData("txtIdLvl3", "fig01-3", "Skill Level 3 Error")]
+		public void AddSkillWithAMissingFieldShowsAnErrorAndAddsNothing(string box, string text, string title) {
+			FillSkill();
+			Get<TextBox>(box).Text = text;
+			Answer("OK");
+			Click("btnAddSkill");
+			Assert.Equal(title, answered);
+			Assert.Equal(JobTests.Header, Lines);
+		}
+
+		[Theory]
+		[InlineData("01", "02")]
+		[InlineData("09", "10")]
+		public void AddSkillCountsTheIdNumberUpZeroPaddedBelowTen(string number, string next) {
+			FillSkill();
+			Get<TextBox>("txtIdNr").Text = number;
+			Click("btnAddSkill");
+			Assert.Equal(next, Get<TextBox>("txtIdNr").Text);
+		}
+
+		[Fact]
+		public void NoOnTheNewFileAndDeleteQuestionsChangesNothing() {
+			Output.Items.Add("      <SKILL>");
+			string[] before = Lines;
+			Answer("No");
+			Click("btnStartFile");
+			Assert.Equal("Start new file", answered);
+			Output.SetSelected(0, true);
+			Answer("No");
+			ClickMenu("itemDeleteLine");
+			Assert.Equal("Delete Line(s)", answered);
+			Assert.Equal(before, Lines);
+		}
+
+		[Fact]
+		public void ACancelledSaveWritesNothing() {
+			string file = Path.Combine(folder, "skills.xml");
+			Answer("Cancel", file);
+			Click("btnEndFile");
+			Assert.False(File.Exists(file));
+			Assert.Equal(JobTests.Header, Lines);
 		}
 	}
 }
