@@ -15,6 +15,7 @@ namespace XmlWriter.Tests {
 	/// A shown frmMain for each test, its controls reached by reflection, and its dialogs answered from a timer.
 	/// </summary>
 	public abstract class FormTest : IDisposable {
+		protected static readonly string[] Header = { "<?xml version=\"1.0\" encoding=\"utf-8\" ?>", "<!--  Created By ...  -->", "   <SKILLS>" };
 		protected readonly frmMain form = new frmMain();
 		protected readonly string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 		protected string answered;

@@ -10,8 +10,6 @@ namespace XmlWriter.Tests {
 	/// One test for each job in JOBS.md, through the shown form.
 	/// </summary>
 	public class JobTests : FormTest {
-		internal static readonly string[] Header = { "<?xml version=\"1.0\" encoding=\"utf-8\" ?>", "<!--  Created By ...  -->", "   <SKILLS>" };
-
 		[Fact]
 		public void StartSelectsTheDefaultsWritesTheHeaderAndLoadsTheImages() {
 			Assert.Equal(Header, Lines);

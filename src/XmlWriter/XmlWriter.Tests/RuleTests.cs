@@ -43,17 +43,16 @@ namespace XmlWriter.Tests {
 			Answer("OK");
 			Click("btnAddSkill");
 			Assert.Equal(title, answered);
-			Assert.Equal(JobTests.Header, Lines);
+			Assert.Equal(Header, Lines);
 		}
 
-		[Theory]
-		[InlineData("01", "02")]
-		[InlineData("09", "10")]
-		public void AddSkillCountsTheIdNumberUpZeroPaddedBelowTen(string number, string next) {
+		// "02" after "01" is in the job's own test
+		[Fact]
+		public void AddSkillCountsTheIdNumberPastNineWithoutPadding() {
 			FillSkill();
-			Get<TextBox>("txtIdNr").Text = number;
+			Get<TextBox>("txtIdNr").Text = "09";
 			Click("btnAddSkill");
-			Assert.Equal(next, Get<TextBox>("txtIdNr").Text);
+			Assert.Equal("10", Get<TextBox>("txtIdNr").Text);
 		}
 
 		[Fact]
@@ -76,7 +75,7 @@ namespace XmlWriter.Tests {
 			Answer("Cancel", file);
 			Click("btnEndFile");
 			Assert.False(File.Exists(file));
-			Assert.Equal(JobTests.Header, Lines);
+			Assert.Equal(Header, Lines);
 		}
 	}
 }
