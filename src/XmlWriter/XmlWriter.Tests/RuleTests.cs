@@ -46,6 +46,20 @@ namespace XmlWriter.Tests {
 			Assert.Equal(Header, Lines);
 		}
 
+		[Fact]
+		public void AddSkillWritesNoLevelLeftOverFromTheSkillBefore() {
+			FillSkill();
+			FillLevel(3); // not written without level 2
+			Click("btnAddSkill");
+			FillSkill();
+			FillLevel(2);
+			Click("btnAddSkill");
+			Assert.Equal(new[] {
+				"         <LEVEL ID = \"fig01-1\">",
+				"         <LEVEL ID = \"fig01-1\">",
+				"         <LEVEL ID = \"fig01-2\">" }, Lines.Where(l => l.Contains("<LEVEL ID")));
+		}
+
 		// "02" after "01" is in the job's own test
 		[Fact]
 		public void AddSkillCountsTheIdNumberPastNineWithoutPadding() {

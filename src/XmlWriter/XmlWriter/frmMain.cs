@@ -1437,6 +1437,9 @@ namespace XmlWriter {
 		}
 
 		private void btnAddSkill_Click(object sender, EventArgs e) {
+			bLevel1 = false;
+			bLevel2 = false;
+			bLevel3 = false;
 			
 			if(txtIdName.Text != "" && txtIdNr.Text != "" && txtImage.Text != "" && txtName.Text != "") {
 				
