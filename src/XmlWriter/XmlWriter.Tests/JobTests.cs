@@ -101,6 +101,10 @@ namespace XmlWriter.Tests {
 			Assert.Equal("Writing Line 4 of 4", Get<ToolStripLabel>("lblStatus").Text);
 			ToolStripProgressBar bar = Get<ToolStripProgressBar>("ProgressBar");
 			Assert.Equal(bar.Maximum, bar.Value);
+			string again = Path.Combine(folder, "again.xml"); // a second save keeps one end tag
+			Answer("Save", again);
+			Click("btnEndFile");
+			Assert.Equal(File.ReadAllLines(file), File.ReadAllLines(again));
 		}
 
 		[Fact]

@@ -47,17 +47,27 @@ namespace XmlWriter.Tests {
 		}
 
 		[Fact]
+		public void AddSkillWithLevelThreeButNoLevelTwoShowsAnErrorAndAddsNothing() {
+			FillSkill();
+			FillLevel(3);
+			Answer("OK");
+			Click("btnAddSkill");
+			Assert.Equal("Skill Level 3 Error", answered);
+			Assert.Equal(Header, Lines);
+		}
+
+		[Fact]
 		public void AddSkillWritesNoLevelLeftOverFromTheSkillBefore() {
 			FillSkill();
-			FillLevel(3); // not written without level 2
+			FillLevel(2);
+			Get<TextBox>("txtPointsLvl1").Text = ""; // refused, with level 2 complete
+			Answer("OK");
 			Click("btnAddSkill");
 			FillSkill();
-			FillLevel(2);
+			foreach(string box in new[] { "txtIdLvl2", "txtPointsLvl2", "txtReqLevelLvl2" })
+				Get<TextBox>(box).Text = "";
 			Click("btnAddSkill");
-			Assert.Equal(new[] {
-				"         <LEVEL ID = \"fig01-1\">",
-				"         <LEVEL ID = \"fig01-1\">",
-				"         <LEVEL ID = \"fig01-2\">" }, Lines.Where(l => l.Contains("<LEVEL ID")));
+			Assert.Equal(new[] { "         <LEVEL ID = \"fig01-1\">" }, Lines.Where(l => l.Contains("<LEVEL ID")));
 		}
 
 		// "02" after "01" is in the job's own test

@@ -1466,6 +1466,10 @@ namespace XmlWriter {
 				if(txtIdLvl3.Text != "") {
 					if(txtPointsLvl3.Text != "" && txtReqLevelLvl3.Text != "") {
 						bLevel3 = true;
+						if(txtIdLvl2.Text == "") {
+							MessageBox.Show(this, "Please add Skill Level 2 before Skill Level 3. Or delete the level ID for Skill Level 3", "Skill Level 3 Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+							bLevel1 = false;
+						}
 					}
 					else {
 					  MessageBox.Show(this, "Please enter the amount of Skill Points, and the Required Level for Skill Level 3. Or delete the level ID for this Skill Level", "Skill Level 3 Error", MessageBoxButtons.OK, MessageBoxIcon.Error);  
@@ -1520,6 +1524,7 @@ namespace XmlWriter {
 						saveFileDialog1.Filter = "Xml files (*.xml)|*.xml";
 
 						if(saveFileDialog1.ShowDialog() == DialogResult.OK) {
+							XmlOutput.Items.Remove("   </SKILLS>");
 							XmlOutput.Items.Add("   </SKILLS>");
 
 							if((myStream = saveFileDialog1.OpenFile()) != null) {
